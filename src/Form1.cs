@@ -270,7 +270,7 @@ FileName = "D:\\bin\\Bennett\\Bennett.exe"});
         {
             Process.Start(
                  new ProcessStartInfo {
-                     WorkingDirectory = "%HOME%",
+                     WorkingDirectory = Environment.ExpandEnvironmentVariables("%HOME%"),
                      FileName = "D:\\bin\\git\\bin\\bash.exe"
                  }
                 );
@@ -577,13 +577,13 @@ FileName = "D:\\bin\\Bennett\\Bennett.exe"});
 
         private void Button40_Click(object sender, EventArgs e)
         {
-            // pwsh takes "TestDisk.exe" as the file to run and resolves that relative name against
+            // pwsh runs "./TestDisk.exe" as a command and resolves that relative name against
             // WorkingDirectory. WorkingDirectory and Arguments have to change together.
             Process.Start(
                  new ProcessStartInfo {
                      WorkingDirectory = "D:\\\\bin\\\\TestDisk",
                      FileName = "C:\\Program Files\\PowerShell\\7\\pwsh.exe",
-                     Arguments = "TestDisk.exe"
+                     Arguments = "-Command ./TestDisk.exe"
                  }
                 );//TestDisk
         }
@@ -752,7 +752,7 @@ FileName = "D:\\bin\\Bennett\\Bennett.exe"});
         {
             Process.Start(
                  new ProcessStartInfo {
-                     WorkingDirectory = "%HOME%",
+                     WorkingDirectory = Environment.ExpandEnvironmentVariables("%HOME%"),
                      FileName = "C:\\Users\\exampleuser\\AppData\\Local\\Microsoft\\WindowsApps\\ubuntu.exe"
                  }
                 );//ubuntu

@@ -78,10 +78,15 @@ namespace BinMenu.Tests
             throw new TimeoutException(button + " started nothing");
         }
 
-        [Fact]
-        public void ProgramButtonStartsItsProgram()
+        // {0} is the stand-in PC's folder, {1} the folder that HOME names.
+        [Theory]
+        [InlineData("Button2", "/bin/Audacity/audacity.exe in {0}/d:/bin/Audacity")]
+        [InlineData("Button22", "/bin/git/bin/bash.exe in {1}")]
+        // pwsh runs only a .ps1 file as a script, so TestDisk.exe has to come as a command.
+        [InlineData("Button40", "/Program Files/PowerShell/7/pwsh.exe [-Command] [./TestDisk.exe] in {0}/d:/bin/TestDisk")]
+        public void ProgramButtonStartsItsProgram(string button, string start)
         {
-            Assert.Equal("/bin/Audacity/audacity.exe in " + Pc + "/d:/bin/Audacity", Click("Button2"));
+            Assert.Equal(string.Format(start, Pc, Environment.GetEnvironmentVariable("HOME")), Click(button));
         }
 
         [Fact]
