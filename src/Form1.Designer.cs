@@ -28,7 +28,7 @@ namespace BinMenu {
             Button2 = new Button();
             Button3 = new Button();
             ExitBtn = new Button();
-            SettingBtn = new Button();
+            RebootBtn = new Button();
             Button6 = new Button();
             Button7 = new Button();
             Button8 = new Button();
@@ -159,16 +159,16 @@ namespace BinMenu {
             ExitBtn.UseVisualStyleBackColor = true;
             ExitBtn.Click += ExitBtn_Click;
             // 
-            // SettingBtn
+            // RebootBtn
             // 
-            SettingBtn.FlatStyle = FlatStyle.System;
-            SettingBtn.Location = new System.Drawing.Point(688, 354);
-            SettingBtn.Name = "SettingBtn";
-            SettingBtn.Size = new System.Drawing.Size(100, 25);
-            SettingBtn.TabIndex = 4;
-            SettingBtn.Text = "Reboot";
-            SettingBtn.UseVisualStyleBackColor = true;
-            SettingBtn.Click += SettingBtn_Click;
+            RebootBtn.FlatStyle = FlatStyle.System;
+            RebootBtn.Location = new System.Drawing.Point(688, 354);
+            RebootBtn.Name = "RebootBtn";
+            RebootBtn.Size = new System.Drawing.Size(100, 25);
+            RebootBtn.TabIndex = 4;
+            RebootBtn.Text = "Reboot";
+            RebootBtn.UseVisualStyleBackColor = true;
+            RebootBtn.Click += RebootBtn_Click;
             // 
             // Button6
             // 
@@ -1079,7 +1079,7 @@ namespace BinMenu {
             Controls.Add(Button8);
             Controls.Add(Button7);
             Controls.Add(Button6);
-            Controls.Add(SettingBtn);
+            Controls.Add(RebootBtn);
             Controls.Add(ExitBtn);
             Controls.Add(Button3);
             Controls.Add(Button2);
@@ -1102,7 +1102,7 @@ namespace BinMenu {
         private System.Windows.Forms.Button Button2;
         private System.Windows.Forms.Button Button3;
         private System.Windows.Forms.Button ExitBtn;
-        private System.Windows.Forms.Button SettingBtn;
+        private System.Windows.Forms.Button RebootBtn;
         private System.Windows.Forms.Button Button6;
         private System.Windows.Forms.Button Button7;
         private System.Windows.Forms.Button Button8;

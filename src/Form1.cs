@@ -54,11 +54,11 @@ namespace BinMenu
             );
         }
 
-        private void SettingBtn_Click(object sender, EventArgs e)
+        private void RebootBtn_Click(object sender, EventArgs e)
         {
             // pwsh treats a first argument that is not a switch as the script to run (-File), and
             // passes every later word to that script. So Reboot.ps1 receives "REBOOT" as its first
-            // argument. The button shows "Reboot" although its field is named SettingBtn.
+            // argument.
             Process.Start(
                     new ProcessStartInfo {
                         WorkingDirectory = "d:\\\\bin",

@@ -95,7 +95,7 @@ namespace BinMenu.Tests
             // Mono splits Arguments as a POSIX shell does, so the backslashes of D:\bin\Reboot.ps1
             // don't reach the program.
             Assert.Equal("/Program Files/PowerShell/7/pwsh.exe [D:binReboot.ps1] [REBOOT] in " + Pc + "/d:/bin",
-                Click("SettingBtn"));
+                Click("RebootBtn"));
         }
     }
 }
